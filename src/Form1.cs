@@ -75,6 +75,7 @@ namespace WinColors
                 b1.Dispose();
                 br.Dispose();
             }
+            colorFont.Dispose();
         }
 
         private void panel1_Paint(object sender, PaintEventArgs e)
