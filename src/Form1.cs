@@ -130,7 +130,7 @@ namespace WinColors
             vbdn = ".NET Name:\t Color.FromName(\"" + knownColors[knowint].ToString() + "\")" + System.Environment.NewLine +
                    ".NET ARGB:\t Color.FromArgb(" + c.A + ", " + c.R + ", " + c.G + ", " + c.B + ")";
 
-            htmldez = string.Format("HTML RGB(Dez):\t rgb ( " + c.R + "," + c.G + "," + c.B + ")" + System.Environment.NewLine);
+            htmldez = "HTML RGB(Dez):\t rgb ( " + c.R + "," + c.G + "," + c.B + ")" + System.Environment.NewLine;
             // X2 writes each channel as two uppercase hex digits, so 255, 165, 0 becomes #FFA500.
             htmlhex = String.Format("HTML RGB(Hex):\t #{0,2:X2}{1,2:X2}{2,2:X2}", c.R, c.G, c.B);
 
@@ -162,25 +162,24 @@ namespace WinColors
         /// </summary>
         private void RadioSelectionChanged(object sender, EventArgs e)
         {
-            bool checking = true;
             textBox1.Text = "";
-            if (radioButtonCPP.Checked == checking)
+            if (radioButtonCPP.Checked)
             {
                 textBox1.Text = textBox1.Text + cpp;
             }
-            if (radioButtonCSHARP.Checked == checking)
+            if (radioButtonCSHARP.Checked)
             {
                 textBox1.Text = textBox1.Text + csh;
             }
-            if (radioButtonVBDN.Checked == checking)
+            if (radioButtonVBDN.Checked)
             {
                 textBox1.Text = textBox1.Text + vbdn;
             }
-            if (radioButtonHTML.Checked == checking)
+            if (radioButtonHTML.Checked)
             {
                 textBox1.Text = textBox1.Text + htmldez;
             }
-            if (radioButtonHTML2.Checked == checking)
+            if (radioButtonHTML2.Checked)
             {
                 textBox1.Text = textBox1.Text + htmlhex;
             }
@@ -188,8 +187,7 @@ namespace WinColors
 
         private void MinMax_Click(object sender, EventArgs e)
         {
-            bool checking = true;
-            if (Min == checking)
+            if (Min)
             {
                 Min = false;
                 MinMax.Text = "<<";
