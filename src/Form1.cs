@@ -41,14 +41,14 @@ namespace WinColors
                 {
                     if (i > 0)
                     {
-                        y = y + 65f;
+                        x = x + 65f;
                     }
-                    x = 0.0f;
+                    y = 0.0f;
 
                 }
                 else
                 {
-                    x = x + 16f;
+                    y = y + 16f;
                 }
 
                 SolidBrush b1 = new SolidBrush(Color.FromName(knownColors[i].ToString()));
@@ -64,13 +64,12 @@ namespace WinColors
                     br = new SolidBrush(Color.White);
                 }
 
-                // The rectangle takes y as its left edge and x as its top, so each run of 22
-                // colors fills one 65-pixel-wide column stacked in 16-pixel rows; the click
-                // handler relies on this same layout.
-                RectangleF rectangle = new RectangleF(y, x, 65, 16);
+                // Each run of 22 colors fills one 65-pixel-wide column stacked in 16-pixel rows;
+                // the click handler relies on this same layout.
+                RectangleF rectangle = new RectangleF(x, y, 65, 16);
 
                 e.Graphics.FillRectangle(b1, rectangle);
-                e.Graphics.DrawString(knownColors[i].ToString(), colorFont, br, y, x);
+                e.Graphics.DrawString(knownColors[i].ToString(), colorFont, br, x, y);
 
                 b1.Dispose();
                 br.Dispose();
