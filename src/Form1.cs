@@ -106,27 +106,27 @@ namespace WinColors
             // 40) gives 2*22+2 = 46.
             int x = e.X / 65;
             int y = e.Y / 16;
-            int knowint = x * 22 + y;
+            int colorIndex = x * 22 + y;
 
             Array colorValues = Enum.GetValues(typeof(KnownColor));
             KnownColor[] knownColors = new KnownColor[colorValues.Length];
             Array.Copy(colorValues, knownColors, colorValues.Length);
             // Clicks below the last row or past the last column would pick an index beyond the
             // enum, so they are clamped to the last entry.
-            if (knowint >= colorValues.Length - 1)
+            if (colorIndex >= colorValues.Length - 1)
             {
-                knowint = colorValues.Length - 1;
+                colorIndex = colorValues.Length - 1;
             }
 
-            Color c = Color.FromName(knownColors[knowint].ToString());
+            Color c = Color.FromName(knownColors[colorIndex].ToString());
 
-            cpp = ".NET Name:\t System::Drawing::Color::" + knownColors[knowint].ToString() + ";" + System.Environment.NewLine +
+            cpp = ".NET Name:\t System::Drawing::Color::" + knownColors[colorIndex].ToString() + ";" + System.Environment.NewLine +
                   ".NET ARGB:\t System::Drawing::Color::FromArgb(" + c.A + ", " + c.R + ", " + c.G + ", " + c.B + ");";
 
-            csh = ".NET Name:\t System.Drawing.Color." + knownColors[knowint].ToString() + ";" + System.Environment.NewLine +
+            csh = ".NET Name:\t System.Drawing.Color." + knownColors[colorIndex].ToString() + ";" + System.Environment.NewLine +
                   ".NET ARGB:\t System.Drawing.Color.FromArgb(" + c.A + ", " + c.R + ", " + c.G + ", " + c.B + ");";
 
-            vbdn = ".NET Name:\t Color.FromName(\"" + knownColors[knowint].ToString() + "\")" + System.Environment.NewLine +
+            vbdn = ".NET Name:\t Color.FromName(\"" + knownColors[colorIndex].ToString() + "\")" + System.Environment.NewLine +
                    ".NET ARGB:\t Color.FromArgb(" + c.A + ", " + c.R + ", " + c.G + ", " + c.B + ")";
 
             htmldez = "HTML RGB(Dez):\t rgb ( " + c.R + "," + c.G + "," + c.B + ")" + System.Environment.NewLine;
@@ -135,7 +135,7 @@ namespace WinColors
 
             panel2.BackColor = c;
 
-            label1.Text = knownColors[knowint].ToString() + System.Environment.NewLine +
+            label1.Text = knownColors[colorIndex].ToString() + System.Environment.NewLine +
                           "RGB(Dez) " + c.R + ", " + c.G + ", " + c.B + System.Environment.NewLine +
                           String.Format("RGB(Hex) {0,2:X2}, {1,2:X2}, {2,2:X2}", c.R, c.G, c.B);
             label1.ForeColor = Color.White;
