@@ -76,7 +76,7 @@ namespace WinColors {
             this.MinMax.Text = "<<";
             this.MinMax.UseVisualStyleBackColor = true;
             this.MinMax.Click += new global::System.EventHandler(this.MinMax_Click);
-            //vbdn
+            //radioButtonVBDN
             this.radioButtonVBDN.AutoSize = true;
             this.radioButtonVBDN.BackColor = global::System.Drawing.SystemColors.Control;
             this.radioButtonVBDN.ForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -88,7 +88,7 @@ namespace WinColors {
             this.radioButtonVBDN.Text = "VB.net";
             this.radioButtonVBDN.UseVisualStyleBackColor = false;
             this.radioButtonVBDN.CheckedChanged += new global::System.EventHandler(this.RadioSelectionChanged);
-            //hd2
+            //radioButtonHTML2
             this.radioButtonHTML2.AutoSize = true;
             this.radioButtonHTML2.BackColor = global::System.Drawing.SystemColors.Control;
             this.radioButtonHTML2.ForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -99,7 +99,7 @@ namespace WinColors {
             this.radioButtonHTML2.Text = "HTML(h)";
             this.radioButtonHTML2.UseVisualStyleBackColor = false;
             this.radioButtonHTML2.CheckedChanged += new global::System.EventHandler(this.RadioSelectionChanged);
-            //htmldez
+            //radioButtonHTML
             this.radioButtonHTML.AutoSize = true;
 			this.radioButtonHTML.BackColor = global::System.Drawing.SystemColors.Control;
 			this.radioButtonHTML.ForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -110,7 +110,7 @@ namespace WinColors {
 			this.radioButtonHTML.Text = "HTML(d)";
 			this.radioButtonHTML.UseVisualStyleBackColor = false;
 			this.radioButtonHTML.CheckedChanged += new global::System.EventHandler(this.RadioSelectionChanged);
-			//cpp
+			//radioButtonCPP
 			this.radioButtonCPP.AutoSize = true;
 			this.radioButtonCPP.BackColor = global::System.Drawing.SystemColors.Control;
 			this.radioButtonCPP.Checked = true;
@@ -123,7 +123,7 @@ namespace WinColors {
 			this.radioButtonCPP.Text = "C++";
 			this.radioButtonCPP.UseVisualStyleBackColor = false;
 			this.radioButtonCPP.CheckedChanged += new global::System.EventHandler(this.RadioSelectionChanged);
-			//csh
+			//radioButtonCSHARP
 			this.radioButtonCSHARP.AutoSize = true;
 			this.radioButtonCSHARP.BackColor = global::System.Drawing.SystemColors.Control;
 			this.radioButtonCSHARP.ForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -134,7 +134,7 @@ namespace WinColors {
 			this.radioButtonCSHARP.Text = "C#";
 			this.radioButtonCSHARP.UseVisualStyleBackColor = false;
 			this.radioButtonCSHARP.CheckedChanged += new global::System.EventHandler(this.RadioSelectionChanged);
-			//GARTALIN
+			//MZHomepage
 			this.MZHomepage.AccessibleDescription = "";
 			this.MZHomepage.ActiveLinkColor = global::System.Drawing.Color.White;
 			this.MZHomepage.AutoSize = true;
@@ -205,7 +205,7 @@ namespace WinColors {
 			this.label2.Size = new global::System.Drawing.Size(163, 19);
 			this.label2.TabIndex = 5;
 			this.label2.Text = "WinColors 1.21 - Freeware";
-			this.label2.MouseMove += new global::System.Windows.Forms.MouseEventHandler(this.APP_MouseMove);
+			this.label2.MouseMove += new global::System.Windows.Forms.MouseEventHandler(this.TitleStrip_MouseMove);
 			//SysPanel
 			this.SysPanel.BackColor = global::System.Drawing.SystemColors.ControlDarkDark;
 			this.SysPanel.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
@@ -217,7 +217,7 @@ namespace WinColors {
 			this.SysPanel.Padding = new global::System.Windows.Forms.Padding(3);
 			this.SysPanel.Size = new global::System.Drawing.Size(239, 25);
 			this.SysPanel.TabIndex = 6;
-			this.SysPanel.MouseMove += new global::System.Windows.Forms.MouseEventHandler(this.APP_MouseMove);
+			this.SysPanel.MouseMove += new global::System.Windows.Forms.MouseEventHandler(this.TitleStrip_MouseMove);
 			//panel4
 			this.panel4.BackColor = global::System.Drawing.SystemColors.ControlDarkDark;
 			this.panel4.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
@@ -227,7 +227,7 @@ namespace WinColors {
 			this.panel4.Name = "panel4";
 			this.panel4.Size = new global::System.Drawing.Size(132, 25);
 			this.panel4.TabIndex = 7;
-			this.panel4.MouseMove += new global::System.Windows.Forms.MouseEventHandler(this.APP_MouseMove);
+			this.panel4.MouseMove += new global::System.Windows.Forms.MouseEventHandler(this.TitleStrip_MouseMove);
 			//Form1
 			this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;

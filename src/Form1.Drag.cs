@@ -9,7 +9,7 @@ namespace WinColors
         private static bool dragStartSet;
 
         
-        private void APP_MouseMove(object sender, MouseEventArgs e)
+        private void TitleStrip_MouseMove(object sender, MouseEventArgs e)
         {
             // The first move event only records a reference point, so the window cannot jump from
             // a stale origin.
